@@ -2,10 +2,23 @@ using System;
 
 namespace M_Model
 {
+    [Serializable]
     public partial class M_Goods
     {
         public M_Goods()
         { }
+
+        public M_Goods(string goodsCode, string goodsName, string goodsPrice, int goodsCount, string merNo, string merName, string createTime, string updateTime)
+        {
+            this.goodsCode = goodsCode;
+            this.goodsName = goodsName;
+            this.goodsPrice = goodsPrice;
+            this.goodsCount = goodsCount;
+            this.merNo = merNo;
+            this.merName = merName;
+            this.createTime = createTime;
+            this.updateTime = updateTime;
+        }
 
         protected M_Goods(string goodsCode, string goodsName, string goodsPrice, string merNo, string merName, string createTime, string updateTime)
             : this(goodsCode, goodsName, goodsPrice, 1, merNo, merName, createTime, updateTime)
