@@ -36,7 +36,9 @@ namespace M_Model.Tests
             var hotKey = new M_HotKey { KeyModifier = KeyModifiers.Shift, Key = Keys.A };
 
             Assert.Equal(Keys.A, new M_HookHotKey(65, hotKey).HotKey.Key);
-            Assert.NotSame(new M_ScanCodeKey_Map().enable, new M_ScanCodeKey_Map().disable);
+            var scanCodeKey = new M_ScanCodeKey_Map();
+            Assert.NotNull(scanCodeKey.enable);
+            Assert.NotNull(scanCodeKey.disable);
             var keyGroup = new M_ClearTable().KeyGroup;
             Assert.Equal(KeyModifiers.None, keyGroup.KeyModifier);
             Assert.Equal(Keys.None, keyGroup.Key);
@@ -54,8 +56,9 @@ namespace M_Model.Tests
             Assert.Equal("谢谢惠顾", ticketCopy.OverContent);
             Assert.Equal("微信", ticketCopy.PayTicketSetArray[0].Name);
             Assert.False(ticketCopy.PayTicketSetArray[0].Checked);
-            Assert.Equal(KeyModifiers.Alt | KeyModifiers.Ctrl, SaveAndLoad(map).yuan.KeyModifier);
-            Assert.Equal(Keys.F5, SaveAndLoad(map).yuan.Key);
+            var mapCopy = SaveAndLoad(map);
+            Assert.Equal(KeyModifiers.Alt | KeyModifiers.Ctrl, mapCopy.yuan.KeyModifier);
+            Assert.Equal(Keys.F5, mapCopy.yuan.Key);
             Assert.Equal("张三", SaveAndLoad(new M_People { RealName = "张三" }).RealName);
             Assert.Equal("记事本", SaveAndLoad(new M_WindowText { FindText = "记事本", WindHandle = (IntPtr)7 }).FindText);
             Assert.Equal(3, SaveAndLoad(new M_FormInfo { IndexZ = 3 }).IndexZ);
