@@ -81,15 +81,15 @@ namespace M_Model
         {
             get {
              
-             if (PayName.Contains(Strings.ReflectionStringResources.String150))
+             if (PayName.Contains(Strings.ReflectionStringResources.Zhifubao))
              {
                  return PayType.Zhifubao;
              }
-              else  if (PayName.Contains(Strings.ReflectionStringResources.String160))
+              else  if (PayName.Contains(Strings.ReflectionStringResources.WeChat))
               {
                   return PayType.WeChat;
               }
-              else  if (PayName.Contains(Strings.ReflectionStringResources.String168))
+              else  if (PayName.Contains(Strings.ReflectionStringResources.Yunshanfu))
               {
                   return PayType.Yunshanfu;
               }
@@ -148,7 +148,7 @@ namespace M_Model
             this.Money = 0.00M;
             this._OrderNumber = "";
             this._PayCode = string.Empty;
-            this._PayName = Strings.ReflectionStringResources.String178;
+            this._PayName = Strings.ReflectionStringResources.DefaultPayName;
         }
     }
 }
