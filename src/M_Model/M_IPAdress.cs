@@ -37,7 +37,7 @@ namespace M_Model
 
         public override string ToString()
         {
-            return (string.Format(Strings.ReflectionStringResources.IpAddressFormat, Ip, Province, City, Area));
+            return (string.Format(Strings.StringResources.IpAddressFormat, Ip, Province, City, Area));
         }
  }
 }

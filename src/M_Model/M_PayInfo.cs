@@ -81,15 +81,15 @@ namespace M_Model
         {
             get {
              
-             if (PayName.Contains(Strings.ReflectionStringResources.Zhifubao))
+             if (PayName.Contains(Strings.StringResources.Zhifubao))
              {
                  return PayType.Zhifubao;
              }
-              else  if (PayName.Contains(Strings.ReflectionStringResources.WeChat))
+              else  if (PayName.Contains(Strings.StringResources.WeChat))
               {
                   return PayType.WeChat;
               }
-              else  if (PayName.Contains(Strings.ReflectionStringResources.Yunshanfu))
+              else  if (PayName.Contains(Strings.StringResources.Yunshanfu))
               {
                   return PayType.Yunshanfu;
               }
@@ -148,7 +148,7 @@ namespace M_Model
             this.Money = 0.00M;
             this._OrderNumber = "";
             this._PayCode = string.Empty;
-            this._PayName = Strings.ReflectionStringResources.DefaultPayName;
+            this._PayName = Strings.StringResources.DefaultPayName;
         }
     }
 }

@@ -3,7 +3,7 @@ namespace M_Model.Strings
     /// <summary>
     /// 字符串资源
     /// </summary>
-    internal static class ReflectionStringResources
+    internal static class StringResources
     {
         /// <summary>
         /// IP地址的显示格式：IP、省、市、区
