@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using System.ComponentModel;
 
